@@ -32,6 +32,5 @@ static class Program
         }
         server.ServerTerminate();
         ((RTDServer64)server).Dispose();
-        Console.WriteLine("Done");
     }
 }
