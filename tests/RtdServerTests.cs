@@ -24,8 +24,10 @@ public class RtdServerTests
         Assert.Equal("PRICE, B200", server.ConnectData(1, ref price, ref getNewValues));
         int topicCount = 0;
         Assert.Equal(new[] { "0", "QTY, A100", "1", "PRICE, B200" }, server.RefreshData(ref topicCount));
+        Assert.Equal(2, topicCount);
         server.DisconnectData(0);
         Assert.Equal(new[] { "1", "PRICE, B200" }, server.RefreshData(ref topicCount));
+        Assert.Equal(1, topicCount);
         Assert.Equal(1, server.Heartbeat());
 
         var service = (Process)typeof(RTDServer64).GetField("m_ServiceProcess", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(server);

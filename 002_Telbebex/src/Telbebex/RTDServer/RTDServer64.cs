@@ -53,7 +53,10 @@ namespace Telbebex.RTDServer
         }
         public Array RefreshData(ref int TopicCount)
         {
-            return m_IPC.RefreshData(TopicCount);
+            var data = m_IPC.RefreshData(TopicCount);
+            // The service gives each topic as a pair of its id and its value.
+            TopicCount = (data?.Length ?? 0) / 2;
+            return data;
         }
         /// <summary>
         /// The callback is not kept. Returns 1 when the service is ready and 0 on any failure, in
