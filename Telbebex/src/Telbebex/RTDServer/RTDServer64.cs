@@ -19,7 +19,6 @@ namespace Telbebex.RTDServer
         public RTDServer64()
         {
             m_IPC = new Helpers.IPC();
-            m_IPC = new Helpers.IPC();
         }
         public void Dispose()
         {

@@ -80,7 +80,7 @@ namespace Telbebex.RTDServer.Helpers
             {
                 // A failed connect returns an error string. Deserializing it yields an empty
                 // array, not null.
-                return (RtdSerializer.DeserializeArrayData(Send($"REFRESHDATA:{topicCount}")));
+                return RtdSerializer.DeserializeArrayData(Send($"REFRESHDATA:{topicCount}"));
             }
             catch (Exception ex)
             {
@@ -95,7 +95,7 @@ namespace Telbebex.RTDServer.Helpers
             {
                 // Tries up to 20 times with a 200 ms connect timeout and a 100 ms pause between
                 // tries, so a caller can block for about 6 seconds in the worst case.
-                for (short i = 1; i <= 20; i++)
+                for (int i = 1; i <= 20; i++)
                 {
                     try
                     {
